@@ -2,6 +2,8 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
+[assembly: global::ElnoNix.Attributes.UACrossPlatformVersion (global::ElnoNix.PreferenceCenter.BuildConfig.AirshipVersion)]
+
 namespace ElnoNix.PreferenceCenter {
 	/// <summary>
 	/// Build constants of the preference center module.
@@ -577,7 +579,7 @@ namespace ElnoNix.PreferenceCenter {
 		public interface IOnOpenListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.preferencecenter']/interface[@name='PreferenceCenter.OnOpenListener']/method[@name='onOpenPreferenceCenter' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("onOpenPreferenceCenter", "(Ljava/lang/String;)Z", "GetOnOpenPreferenceCenter_Ljava_lang_String_Handler:ElnoNix.PreferenceCenter.PreferenceCenter/IOnOpenListenerInvoker, Airship.Net.Android.PreferenceCenter")]
+			[global::Android.Runtime.Register ("onOpenPreferenceCenter", "(Ljava/lang/String;)Z", "GetOnOpenPreferenceCenter_Ljava_lang_String_Handler:ElnoNix.PreferenceCenter.PreferenceCenter/IOnOpenListenerInvoker, Telvatra.Net.Android.PreferenceCenter")]
 			bool OnOpenPreferenceCenter (string preferenceCenterId);
 
 		}
