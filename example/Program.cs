@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using Android.Runtime;
 using Com.Elnonix.Contacts;
 using Com.Elnonix.Preferencecenter.Data;
 using Com.Elnonix.Preferencecenter.UI;
@@ -64,7 +65,8 @@ Console.WriteLine ($"Shared () same as Companion.Shared (): {ReferenceEquals (ce
 // J5 Open
 Console.WriteLine ("== J5 open");
 center.Open ("news");
-Console.WriteLine ($"no listener: started {Stubs.ActivityLauncher.Started [^1]}");
+center.Open ("offers");
+Console.WriteLine ($"no listener: started {string.Join (", ", Stubs.ActivityLauncher.Started)}");
 EventHandler<PreferenceCenter.OpenEventArgs> handler = (_, e) => { Console.WriteLine ($"  OpenEvent got {e.PreferenceCenterId}"); e.Handled = e.PreferenceCenterId == "news"; };
 center.OpenEvent += handler;
 center.Open ("news");
@@ -74,8 +76,9 @@ center.OpenEvent -= handler;
 Console.WriteLine ($"handler removed: listener set {center.OpenListener != null}");
 var listener = new AppOpenListener ();
 center.OpenListener = listener;
+center.Open ("news");
 center.Open ("offers");
-Console.WriteLine ($"app's IOnOpenListener opened: {string.Join (", ", listener.Opened)}; starts still {Stubs.ActivityLauncher.Started.Count}");
+Console.WriteLine ($"app's IOnOpenListener (read back: {ReferenceEquals (center.OpenListener, listener)}) opened: {string.Join (", ", listener.Opened)}; starts still {Stubs.ActivityLauncher.Started.Count}");
 center.OpenListener = null;
 
 // J6 OpenPreferenceCenterAction
@@ -92,6 +95,11 @@ foreach (var id in new [] { "news", "offers", "missing" }) {
 	Console.WriteLine ($"{id}: config {center.GetConfig (id, null)?.ToString () ?? "null"}");
 	Console.WriteLine ($"{id}: pending {center.GetConfigPendingResult (id)!.Result?.ToString () ?? "null"}");
 }
+foreach (var id in new [] { "news", "offers" }) {
+	var config = center.GetConfig (id, null)!;
+	var sections = JavaList<Section>.FromJniHandle (JNIEnv.CallObjectMethod (config.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (config.Handle), "getSections", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef)!;
+	Console.WriteLine ($"{id} sections: {string.Join ("; ", sections.Select (s => $"{s.GetType ().Name} {s.Id} \"{s.Display!.Name}\" [{string.Join (", ", s.Items.Select (i => $"{i.GetType ().Name} {i.Id}"))}]"))}");
+}
 var json = (ElnoNix.Json.JsonMap) center.GetJsonConfig ("offers", null)!;
 Console.WriteLine ($"offers JSON title: {json.OptMap ("display")!.OptString ("name")}; pending JSON id {((ElnoNix.Json.JsonMap) center.GetJsonConfigPendingResult ("offers")!.Result!).OptString ("id")}");
 
@@ -103,7 +111,14 @@ Console.WriteLine ($"Companion.Create (\"offers\") arg {viaCompanion.Arguments!.
 var handled = PreferenceCenterFragment.Create ("offers")!;
 handled.DisplayPreferenceCenter += (_, e) => { Console.WriteLine ($"  DisplayPreferenceCenter: {e.Title} | {e.Description}"); e.Handled = true; };
 Console.WriteLine ($"handled display shows {Stubs.FragmentHost.Show (handled).Count} line(s)");
-Console.WriteLine ($"unknown id shows {Stubs.FragmentHost.Show (PreferenceCenterFragment.Create ("missing")!).Count} line(s)");
+var withListener = PreferenceCenterFragment.Create ("news")!;
+var displayListener = new AppDisplayListener ();
+withListener.SetOnDisplayPreferenceCenterListener (displayListener);
+Console.WriteLine ($"app's display listener (lets the header show) shows: {string.Join (" / ", Stubs.FragmentHost.Show (withListener))}; it got {displayListener.Shown}");
+var unknown = PreferenceCenterFragment.Create ("missing")!;
+var displayed = false;
+unknown.DisplayPreferenceCenter += (_, _) => displayed = true;
+Console.WriteLine ($"unknown id shows {Stubs.FragmentHost.Show (unknown).Count} line(s), display raised: {displayed}");
 var own = new AppFragment { Arguments = new Android.OS.Bundle () };
 own.Arguments.PutString (PreferenceCenterFragment.ArgId, "news");
 Console.WriteLine ($"app's fragment shows: {string.Join (" / ", Stubs.FragmentHost.Show (own))}; factory asked {own.FactoryCalls}, scope made {own.Scopes.Made}");
@@ -141,6 +156,16 @@ sealed class AppOpenListener : Java.Lang.Object, PreferenceCenter.IOnOpenListene
 
 sealed class DefaultId (string id) : Java.Lang.Object, Java.Util.Concurrent.ICallable {
 	public Java.Lang.Object? Call () => new Java.Lang.String (id);
+}
+
+sealed class AppDisplayListener : Java.Lang.Object, PreferenceCenterFragment.IOnDisplayPreferenceCenterListener {
+	public string? Shown;
+
+	public bool OnDisplayPreferenceCenter (string title, string description)
+	{
+		Shown = $"{title} | {description}";
+		return false;
+	}
 }
 
 /// <summary>An app's fragment that supplies its own view-model scope and counts factory requests.</summary>

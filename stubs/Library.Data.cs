@@ -371,7 +371,8 @@ public sealed class JPreferenceCenterConfig : JObject {
 	static JSection Section (JJsonMap json) => json.Opt ("type") switch {
 		"section" => new JCommon (json.Opt ("id") as string, List (json.Opt ("items")).Select (i => (object?) Item (i)).ToList (), DisplayOf (json.Opt ("display")), Conditions (json)),
 		"labeled_section_break" => new JSectionBreak (json.Opt ("id") as string, DisplayOf (json.Opt ("display")), Conditions (json)),
-		var type => throw new Java.Lang.Throwable ($"com.elnonix.json.JsonException: Unknown section type: {type}"),
+		// A kind that has no class of its own here stays a plain section.
+		var type => new JSection (type as string, null) { Id = json.Opt ("id") as string, Display = DisplayOf (json.Opt ("display")), Conditions = Conditions (json) },
 	};
 
 	static JItem Item (JJsonMap json)

@@ -23,6 +23,16 @@ public class FragmentTests {
 		}
 	}
 
+	sealed class AppDisplayListener (bool handles) : Java.Lang.Object, PreferenceCenterFragment.IOnDisplayPreferenceCenterListener {
+		public string? Shown;
+
+		public bool OnDisplayPreferenceCenter (string title, string description)
+		{
+			Shown = title;
+			return handles;
+		}
+	}
+
 	public FragmentTests () => Forms.Use ();
 
 	[Fact]
@@ -30,7 +40,30 @@ public class FragmentTests {
 	{
 		Assert.Equal (["header: News preferences | Choose what we send you"], Stubs.FragmentHost.Show (PreferenceCenterFragment.Create ("news")!));
 		Assert.Equal (["header: Offers | Deals and coupons"], Stubs.FragmentHost.Show (new PreferenceCenterFragment.Companion (null).Create ("offers")!));
-		Assert.Empty (Stubs.FragmentHost.Show (PreferenceCenterFragment.Create ("missing")!));
+	}
+
+	[Theory]
+	[InlineData (true, 0)]
+	[InlineData (false, 1)]
+	public void AppsDisplayListenerGetsTheTitleAndMayKeepTheHeader (bool handles, int headers)
+	{
+		var fragment = PreferenceCenterFragment.Create ("news")!;
+		var listener = new AppDisplayListener (handles);
+		fragment.SetOnDisplayPreferenceCenterListener (listener);
+
+		Assert.Equal (headers, Stubs.FragmentHost.Show (fragment).Count);
+		Assert.Equal ("News preferences", listener.Shown);
+	}
+
+	[Fact]
+	public void UnknownIdDisplaysNothing ()
+	{
+		var fragment = PreferenceCenterFragment.Create ("missing")!;
+		var displayed = false;
+		fragment.DisplayPreferenceCenter += (_, _) => displayed = true;
+
+		Assert.Empty (Stubs.FragmentHost.Show (fragment));
+		Assert.False (displayed);
 	}
 
 	[Fact]

@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using Android.Runtime;
+using Com.Elnonix.Preferencecenter.Data;
 using ElnoNix.Actions;
 using ElnoNix.Json;
 using ElnoNix.PreferenceCenter;
@@ -48,6 +51,7 @@ public class PreferenceCenterTests {
 		try {
 			var starts = Stubs.ActivityLauncher.Started.Count;
 			Center.Open ("offers");
+			Assert.Same (listener, Center.OpenListener);
 			Assert.Equal (["offers"], listener.Opened);
 			Assert.Equal (starts, Stubs.ActivityLauncher.Started.Count);
 		} finally {
@@ -70,11 +74,23 @@ public class PreferenceCenterTests {
 	{
 		Forms.Use ();
 
-		Assert.Equal ("PreferenceCenterConfig(id=offers, title=Offers, sections=1)", Center.GetConfig ("offers", null)!.ToString ());
+		Assert.Equal ("PreferenceCenterConfig(id=offers, title=Offers, sections=2)", Center.GetConfig ("offers", null)!.ToString ());
 		Assert.Equal ("News preferences", Assert.IsType<JsonMap> (Center.GetJsonConfig ("news", null)).OptMap ("display")!.OptString ("name"));
 		Assert.Equal (Center.GetConfig ("news", null)!.ToString (), Center.GetConfigPendingResult ("news")!.Result!.ToString ());
 		Assert.Equal ("offers", Assert.IsType<JsonMap> (Center.GetJsonConfigPendingResult ("offers")!.Result).OptString ("id"));
 		Assert.Null (Center.GetConfig ("missing", null));
 		Assert.Null (Center.GetJsonConfigPendingResult ("missing")!.Result);
+	}
+
+	[Fact]
+	public void ConfigSectionsComeBackAsTheirBindingsOrSectionInvoker ()
+	{
+		Forms.Use ();
+		var config = Center.GetConfig ("offers", null)!;
+
+		var sections = JavaList<Section>.FromJniHandle (JNIEnv.CallObjectMethod (config.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (config.Handle), "getSections", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef)!;
+
+		Assert.Equal (["Common deals 1", "SectionInvoker spring_sale 0"], sections.Select (s => $"{s.GetType ().Name} {s.Id} {s.Items.Count}"));
+		Assert.Equal ("Spring sale", sections [1].Display!.Name);
 	}
 }
