@@ -93,10 +93,7 @@ namespace ElnoNix.Json {
 
 		public string? OptString (string key) => VM.Deref (Opt (key)) as string;
 
-		public JsonMap? OptMap (string key) => VM.Deref (Opt (key)) is JJsonMap ? GetObject<JsonMap> (Opt (key), JniHandleOwnership.TransferLocalRef) : null;
-
-		public IList<Java.Lang.Object>? OptList (string key) =>
-			VM.Deref (Opt (key)) is List<object?> ? JavaList<Java.Lang.Object>.FromJniHandle (Opt (key), JniHandleOwnership.TransferLocalRef) : null;
+		public JsonMap? OptMap (string key) => Opt (key) is var value && VM.Deref (value) is JJsonMap ? GetObject<JsonMap> (value, JniHandleOwnership.TransferLocalRef) : null;
 
 		[Register ("com/elnonix/json/JsonMap$Builder", DoNotGenerateAcw = true)]
 		public sealed class Builder : Java.Lang.Object {
@@ -201,10 +198,8 @@ namespace Jvm {
 
 	[JavaClass ("com/elnonix/PendingResult")]
 	public sealed class JPendingResult : JObject {
-		public object? Result;
-
 		[J ("getResult.()Ljava/lang/Object;")]
-		object? GetResult () => Result;
+		public object? Result { get; init; }
 	}
 
 	[JavaClass ("com/elnonix/actions/Action")]
@@ -217,8 +212,6 @@ namespace Jvm {
 		public JActionArguments (string? value) => Value = value;
 
 		[J ("getValue.()Ljava/lang/String;")]
-		public string? GetValue () => Value;
-
 		public string? Value { get; }
 	}
 

@@ -69,10 +69,8 @@ public sealed class JState : JObject {
 	[J ("(Z)V")]
 	public JState (bool isOptedIn) => IsOptedIn = isOptedIn;
 
-	public bool IsOptedIn { get; }
-
 	[J ("isOptedIn.()Z"), J ("component1.()Z")]
-	bool GetIsOptedIn () => IsOptedIn;
+	public bool IsOptedIn { get; }
 
 	[J ("copy.(Z)" + Sig.State)]
 	JState Copy (bool isOptedIn) => new (isOptedIn);
