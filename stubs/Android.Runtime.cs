@@ -133,7 +133,7 @@ public sealed class JavaList<T> : IList<T>, IJavaObject {
 	public void Add (T item) => items.Add (Peers.ToJava (item));
 	public void Clear () => items.Clear ();
 	public bool Contains (T item) => items.Contains (Peers.ToJava (item));
-	public void CopyTo (T[] array, int index) => this.ToList ().CopyTo (array, index);
+	public void CopyTo (T[] array, int index) => items.Select (Peers.ToManaged<T>).ToList ().CopyTo (array, index);
 	public int IndexOf (T item) => items.IndexOf (Peers.ToJava (item));
 	public void Insert (int index, T item) => items.Insert (index, Peers.ToJava (item));
 	public bool Remove (T item) => items.Remove (Peers.ToJava (item));
@@ -166,7 +166,7 @@ public sealed class JavaSet<T> : ICollection<T>, IJavaObject {
 	public void Add (T item) => items.Add (Peers.ToJava (item));
 	public void Clear () => items.Clear ();
 	public bool Contains (T item) => items.Contains (Peers.ToJava (item));
-	public void CopyTo (T[] array, int index) => this.ToList ().CopyTo (array, index);
+	public void CopyTo (T[] array, int index) => items.Select (Peers.ToManaged<T>).ToList ().CopyTo (array, index);
 	public bool Remove (T item) => items.Remove (Peers.ToJava (item));
 	public IEnumerator<T> GetEnumerator () => items.Select (Peers.ToManaged<T>).ToList ().GetEnumerator ();
 	IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
