@@ -119,11 +119,12 @@ namespace Jvm {
 		void ShowHeaderItem (string? title, string? description) => View.Add ($"header: {title} | {description}");
 
 		/// <summary>
-		/// Builds the view model through the (overridable) factory and scope provider, loads the config of its id,
-		/// and shows its header unless the display listener handles the display.
+		/// Builds its view anew: the view model through the (overridable) factory and scope provider, the config of
+		/// its id, and its header unless the display listener handles the display.
 		/// </summary>
 		protected override void OnStart ()
 		{
+			View.Clear ();
 			var factory = VM.Call (this, "getViewModelFactory.()Landroidx/lifecycle/ViewModelProvider$Factory;")!;
 			var model = (JPreferenceCenterViewModel) VM.Call (factory, "create.(Ljava/lang/Class;)Landroidx/lifecycle/ViewModel;", VM.ClassOf (typeof (JPreferenceCenterViewModel)))!;
 			var provider = VM.Call (this, "getViewModelScopeProvider.()Lkotlin/jvm/functions/Function0;")!;

@@ -42,6 +42,15 @@ public class FragmentTests {
 		Assert.Equal (["header: Offers | Deals and coupons"], Stubs.FragmentHost.Show (new PreferenceCenterFragment.Companion (null).Create ("offers")!));
 	}
 
+	[Fact]
+	public void FragmentShownAgainShowsItsHeaderOnce ()
+	{
+		var fragment = PreferenceCenterFragment.Create ("news")!;
+		Stubs.FragmentHost.Show (fragment);
+
+		Assert.Equal (["header: News preferences | Choose what we send you"], Stubs.FragmentHost.Show (fragment));
+	}
+
 	[Theory]
 	[InlineData (true, 0)]
 	[InlineData (false, 1)]
