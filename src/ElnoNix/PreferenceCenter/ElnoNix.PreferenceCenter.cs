@@ -12,19 +12,19 @@ namespace ElnoNix.PreferenceCenter {
 	public sealed class BuildConfig : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.preferencecenter']/class[@name='BuildConfig']/field[@name='AIRSHIP_VERSION']"
 		[global::Android.Runtime.Register ("AIRSHIP_VERSION")]
-		public const string AirshipVersion = (string) "17.8.1";
+		public const string AirshipVersion = "17.8.1";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.preferencecenter']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[global::Android.Runtime.Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.preferencecenter']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[global::Android.Runtime.Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.preferencecenter']/class[@name='BuildConfig']/field[@name='LIBRARY_PACKAGE_NAME']"
 		[global::Android.Runtime.Register ("LIBRARY_PACKAGE_NAME")]
-		public const string LibraryPackageName = (string) "com.elnonix.preferencecenter";
+		public const string LibraryPackageName = "com.elnonix.preferencecenter";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.preferencecenter']/class[@name='BuildConfig']/field[@name='SDK_VERSION']"
 		[global::Android.Runtime.Register ("SDK_VERSION")]
-		public const string SdkVersion = (string) "!SDK-VERSION-STRING!:com.elnonix.android:elnonix-preference-center:17.8.1";
+		public const string SdkVersion = "!SDK-VERSION-STRING!:com.elnonix.android:elnonix-preference-center:17.8.1";
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.elnonix.preferencecenter']/class[@name='BuildConfig']"
 		internal static new nint class_ref {
@@ -58,10 +58,10 @@ namespace ElnoNix.PreferenceCenter {
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe BuildConfig () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
@@ -108,10 +108,10 @@ namespace ElnoNix.PreferenceCenter {
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe OpenPreferenceCenterAction () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
@@ -120,13 +120,13 @@ namespace ElnoNix.PreferenceCenter {
 		[global::Android.Runtime.Register (".ctor", "(Ljava/util/concurrent/Callable;)V", "")]
 		public unsafe OpenPreferenceCenterAction (global::Java.Util.Concurrent.ICallable? preferenceCenterCallable) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((preferenceCenterCallable == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) preferenceCenterCallable).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/util/concurrent/Callable;)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/util/concurrent/Callable;)V", GetType (), __args);
 				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/util/concurrent/Callable;)V", this, __args);
 			} finally {
@@ -139,7 +139,7 @@ namespace ElnoNix.PreferenceCenter {
 		{
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((arguments == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) arguments).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((arguments == null) ? global::System.IntPtr.Zero : arguments.Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("perform.(Lcom/elnonix/actions/ActionArguments;)Lcom/elnonix/actions/ActionResult;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::ElnoNix.Actions.ActionResult> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -160,13 +160,13 @@ namespace ElnoNix.PreferenceCenter {
 	public sealed class PreferenceCenter : global::ElnoNix.AirshipComponent {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.preferencecenter']/class[@name='PreferenceCenter']/field[@name='DEEP_LINK_HOST']"
 		[global::Android.Runtime.Register ("DEEP_LINK_HOST")]
-		public const string DeepLinkHost = (string) "preferences";
+		public const string DeepLinkHost = "preferences";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.preferencecenter']/class[@name='PreferenceCenter']/field[@name='KEY_PREFERENCE_FORMS']"
 		[global::Android.Runtime.Register ("KEY_PREFERENCE_FORMS")]
-		public const string KeyPreferenceForms = (string) "preference_forms";
+		public const string KeyPreferenceForms = "preference_forms";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.preferencecenter']/class[@name='PreferenceCenter']/field[@name='PAYLOAD_TYPE']"
 		[global::Android.Runtime.Register ("PAYLOAD_TYPE")]
-		public const string PayloadType = (string) "preference_forms";
+		public const string PayloadType = "preference_forms";
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.elnonix.preferencecenter']/class[@name='PreferenceCenter']"
 		internal static new nint class_ref {
@@ -397,13 +397,13 @@ namespace ElnoNix.PreferenceCenter {
 			[global::Android.Runtime.Register (".ctor", "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
 			public unsafe Companion (global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+				if (Handle != global::System.IntPtr.Zero)
 					return;
 
 				try {
 					var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-					__args [0] = new global::Java.Interop.JniArgumentValue ((_constructor_marker == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
-					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __args);
+					__args [0] = new global::Java.Interop.JniArgumentValue ((_constructor_marker == null) ? global::System.IntPtr.Zero : _constructor_marker.Handle);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
 					SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
 				} finally {
@@ -545,11 +545,11 @@ namespace ElnoNix.PreferenceCenter {
 					global::System.IntPtr.Zero,
 					global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+				if (Handle != global::System.IntPtr.Zero)
 					return;
 
 				const string __id = "()V";
-				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				JniPeerMembers.InstanceMethods.FinishCreateInstance (__id, this, null);
 				this.sender = sender;

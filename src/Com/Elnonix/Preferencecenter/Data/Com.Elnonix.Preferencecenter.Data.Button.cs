@@ -37,7 +37,7 @@ namespace Com.Elnonix.Preferencecenter.Data {
 		{
 			const string __id = "(Ljava/lang/String;Ljava/lang/String;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_text = JNIEnv.NewString (text);
@@ -46,7 +46,7 @@ namespace Com.Elnonix.Preferencecenter.Data {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_text);
 				__args [1] = new JniArgumentValue (native_contentDescription);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {

@@ -89,7 +89,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_type);
-				__args [1] = new JniArgumentValue ((_constructor_marker == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+				__args [1] = new JniArgumentValue ((_constructor_marker == null) ? IntPtr.Zero : _constructor_marker.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
@@ -161,8 +161,8 @@ namespace Com.Elnonix.Preferencecenter.Data
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 					__args [0] = new JniArgumentValue (native_id);
-					__args [1] = new JniArgumentValue ((iconDisplay == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconDisplay).Handle);
-					__args [2] = new JniArgumentValue ((button == null) ? IntPtr.Zero : ((global::Java.Lang.Object) button).Handle);
+					__args [1] = new JniArgumentValue ((iconDisplay == null) ? IntPtr.Zero : iconDisplay.Handle);
+					__args [2] = new JniArgumentValue ((button == null) ? IntPtr.Zero : button.Handle);
 					__args [3] = new JniArgumentValue (native_conditions);
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Lcom/elnonix/preferencecenter/data/IconDisplay;Lcom/elnonix/preferencecenter/data/Button;Ljava/util/List;)V", this.GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -268,8 +268,8 @@ namespace Com.Elnonix.Preferencecenter.Data
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 					__args [0] = new JniArgumentValue (native_id);
-					__args [1] = new JniArgumentValue ((iconDisplay == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconDisplay).Handle);
-					__args [2] = new JniArgumentValue ((button == null) ? IntPtr.Zero : ((global::Java.Lang.Object) button).Handle);
+					__args [1] = new JniArgumentValue ((iconDisplay == null) ? IntPtr.Zero : iconDisplay.Handle);
+					__args [2] = new JniArgumentValue ((button == null) ? IntPtr.Zero : button.Handle);
 					__args [3] = new JniArgumentValue (native_conditions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Elnonix.Preferencecenter.Data.Item.Alert> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -320,7 +320,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 					JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 					__args [0] = new JniArgumentValue (native_id);
 					__args [1] = new JniArgumentValue (native_subscriptionId);
-					__args [2] = new JniArgumentValue ((display == null) ? IntPtr.Zero : ((global::Java.Lang.Object) display).Handle);
+					__args [2] = new JniArgumentValue ((display == null) ? IntPtr.Zero : display.Handle);
 					__args [3] = new JniArgumentValue (native_conditions);
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Lcom/elnonix/preferencecenter/data/CommonDisplay;Ljava/util/List;)V", this.GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -418,7 +418,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 					JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 					__args [0] = new JniArgumentValue (native_id);
 					__args [1] = new JniArgumentValue (native_subscriptionId);
-					__args [2] = new JniArgumentValue ((display == null) ? IntPtr.Zero : ((global::Java.Lang.Object) display).Handle);
+					__args [2] = new JniArgumentValue ((display == null) ? IntPtr.Zero : display.Handle);
 					__args [3] = new JniArgumentValue (native_conditions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Elnonix.Preferencecenter.Data.Item.ChannelSubscription> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -464,7 +464,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((_constructor_marker == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+					__args [0] = new JniArgumentValue ((_constructor_marker == null) ? IntPtr.Zero : _constructor_marker.Handle);
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this.GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
@@ -513,7 +513,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 					__args [0] = new JniArgumentValue (native_id);
 					__args [1] = new JniArgumentValue (native_subscriptionId);
 					__args [2] = new JniArgumentValue (native_scopes);
-					__args [3] = new JniArgumentValue ((display == null) ? IntPtr.Zero : ((global::Java.Lang.Object) display).Handle);
+					__args [3] = new JniArgumentValue ((display == null) ? IntPtr.Zero : display.Handle);
 					__args [4] = new JniArgumentValue (native_conditions);
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/util/Set;Lcom/elnonix/preferencecenter/data/CommonDisplay;Ljava/util/List;)V", this.GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -633,7 +633,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 					__args [0] = new JniArgumentValue (native_id);
 					__args [1] = new JniArgumentValue (native_subscriptionId);
 					__args [2] = new JniArgumentValue (native_scopes);
-					__args [3] = new JniArgumentValue ((display == null) ? IntPtr.Zero : ((global::Java.Lang.Object) display).Handle);
+					__args [3] = new JniArgumentValue ((display == null) ? IntPtr.Zero : display.Handle);
 					__args [4] = new JniArgumentValue (native_conditions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Elnonix.Preferencecenter.Data.Item.ContactSubscription> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -688,7 +688,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 					__args [0] = new JniArgumentValue (native_id);
 					__args [1] = new JniArgumentValue (native_subscriptionId);
 					__args [2] = new JniArgumentValue (native_components);
-					__args [3] = new JniArgumentValue ((display == null) ? IntPtr.Zero : ((global::Java.Lang.Object) display).Handle);
+					__args [3] = new JniArgumentValue ((display == null) ? IntPtr.Zero : display.Handle);
 					__args [4] = new JniArgumentValue (native_conditions);
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Lcom/elnonix/preferencecenter/data/CommonDisplay;Ljava/util/List;)V", this.GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -808,7 +808,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 					__args [0] = new JniArgumentValue (native_id);
 					__args [1] = new JniArgumentValue (native_subscriptionId);
 					__args [2] = new JniArgumentValue (native_components);
-					__args [3] = new JniArgumentValue ((display == null) ? IntPtr.Zero : ((global::Java.Lang.Object) display).Handle);
+					__args [3] = new JniArgumentValue ((display == null) ? IntPtr.Zero : display.Handle);
 					__args [4] = new JniArgumentValue (native_conditions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Elnonix.Preferencecenter.Data.Item.ContactSubscriptionGroup> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -857,7 +857,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 					try {
 						JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 						__args [0] = new JniArgumentValue (native_scopes);
-						__args [1] = new JniArgumentValue ((display == null) ? IntPtr.Zero : ((global::Java.Lang.Object) display).Handle);
+						__args [1] = new JniArgumentValue ((display == null) ? IntPtr.Zero : display.Handle);
 						var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/util/Set;Lcom/elnonix/preferencecenter/data/CommonDisplay;)V", this.GetType (), __args);
 						SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 						_members.InstanceMethods.FinishCreateInstance ("(Ljava/util/Set;Lcom/elnonix/preferencecenter/data/CommonDisplay;)V", this, __args);
@@ -913,7 +913,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 					try {
 						JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 						__args [0] = new JniArgumentValue (native_scopes);
-						__args [1] = new JniArgumentValue ((display == null) ? IntPtr.Zero : ((global::Java.Lang.Object) display).Handle);
+						__args [1] = new JniArgumentValue ((display == null) ? IntPtr.Zero : display.Handle);
 						var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 						return global::Java.Lang.Object.GetObject<global::Com.Elnonix.Preferencecenter.Data.Item.ContactSubscriptionGroup.Component> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
@@ -963,7 +963,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 
 						try {
 							JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-							__args [0] = new JniArgumentValue ((_constructor_marker == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+							__args [0] = new JniArgumentValue ((_constructor_marker == null) ? IntPtr.Zero : _constructor_marker.Handle);
 							var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this.GetType (), __args);
 							SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 							_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);

@@ -94,7 +94,7 @@ public abstract class Section : global::Java.Lang.Object {
 			__args [0] = new JniArgumentValue (native_type);
 			// A null marker is sent as a zero handle, that is Java null; otherwise its existing
 			// handle is passed as is, so no extra reference has to be freed for it.
-			__args [1] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+			__args [1] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : _constructor_marker.Handle);
 			// StartCreateInstance makes the Java object for this signature. Passing GetType()
 			// rather than typeof(Section) lets a managed subclass be created through the Java
 			// class registered for that subclass.
@@ -342,7 +342,7 @@ public abstract class Section : global::Java.Lang.Object {
 				__args [1] = new JniArgumentValue (native_items);
 				// display contributes its existing handle, not a new local reference, so it is
 				// kept alive rather than deleted afterwards.
-				__args [2] = new JniArgumentValue (display == null ? IntPtr.Zero : ((global::Java.Lang.Object) display).Handle);
+				__args [2] = new JniArgumentValue (display == null ? IntPtr.Zero : display.Handle);
 				__args [3] = new JniArgumentValue (native_conditions);
 				// Same create, bind and finish sequence as in Section's constructor, run against
 				// the Section$Common class.
@@ -422,7 +422,7 @@ public abstract class Section : global::Java.Lang.Object {
 				var __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (native_id);
 				__args [1] = new JniArgumentValue (native_items);
-				__args [2] = new JniArgumentValue (display == null ? IntPtr.Zero : ((global::Java.Lang.Object) display).Handle);
+				__args [2] = new JniArgumentValue (display == null ? IntPtr.Zero : display.Handle);
 				__args [3] = new JniArgumentValue (native_conditions);
 				// Nonvirtual call to copy on Section$Common. The four arguments go in the same
 				// order as for the constructor.
@@ -548,7 +548,7 @@ public abstract class Section : global::Java.Lang.Object {
 			// marker's existing handle. The finally block therefore only keeps the marker alive.
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+				__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : _constructor_marker.Handle);
 				// Create, bind and finish against Section$Companion, in the same order the other
 				// constructors use.
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
@@ -618,7 +618,7 @@ public abstract class Section : global::Java.Lang.Object {
 				// Three slots in signature order: id, display, conditions.
 				var __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_id);
-				__args [1] = new JniArgumentValue (display == null ? IntPtr.Zero : ((global::Java.Lang.Object) display).Handle);
+				__args [1] = new JniArgumentValue (display == null ? IntPtr.Zero : display.Handle);
 				__args [2] = new JniArgumentValue (native_conditions);
 				// Create, bind and finish against Section$SectionBreak, using the three-argument
 				// signature.
@@ -676,7 +676,7 @@ public abstract class Section : global::Java.Lang.Object {
 			try {
 				var __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_id);
-				__args [1] = new JniArgumentValue (display == null ? IntPtr.Zero : ((global::Java.Lang.Object) display).Handle);
+				__args [1] = new JniArgumentValue (display == null ? IntPtr.Zero : display.Handle);
 				__args [2] = new JniArgumentValue (native_conditions);
 				// Nonvirtual call on Section$SectionBreak, with the arguments in signature order
 				// as for the constructor.

@@ -62,8 +62,8 @@ namespace Com.Elnonix.Preferencecenter.Data
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_type);
-				__args [1] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __args);
+				__args [1] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : _constructor_marker.Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
 			} finally {
@@ -124,8 +124,8 @@ namespace Com.Elnonix.Preferencecenter.Data
 
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
-					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __args);
+					__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : _constructor_marker.Handle);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
 				} finally {
@@ -178,8 +178,8 @@ namespace Com.Elnonix.Preferencecenter.Data
 
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (status == null ? IntPtr.Zero : ((global::Java.Lang.Object) status).Handle);
-					var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/elnonix/preferencecenter/data/Condition$NotificationOptIn$Status;)V", ((object) this).GetType (), __args);
+					__args [0] = new JniArgumentValue (status == null ? IntPtr.Zero : status.Handle);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/elnonix/preferencecenter/data/Condition$NotificationOptIn$Status;)V", GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lcom/elnonix/preferencecenter/data/Condition$NotificationOptIn$Status;)V", this, __args);
 				} finally {
@@ -202,7 +202,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (status == null ? IntPtr.Zero : ((global::Java.Lang.Object) status).Handle);
+					__args [0] = new JniArgumentValue (status == null ? IntPtr.Zero : status.Handle);
 					const string __id = "copy.(Lcom/elnonix/preferencecenter/data/Condition$NotificationOptIn$Status;)Lcom/elnonix/preferencecenter/data/Condition$NotificationOptIn;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Elnonix.Preferencecenter.Data.Condition.NotificationOptIn> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -217,7 +217,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (state == null ? IntPtr.Zero : ((global::Java.Lang.Object) state).Handle);
+					__args [0] = new JniArgumentValue (state == null ? IntPtr.Zero : state.Handle);
 					const string __id = "evaluate.(Lcom/elnonix/preferencecenter/data/Condition$State;)Z";
 					var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 					return __rm;
@@ -365,8 +365,8 @@ namespace Com.Elnonix.Preferencecenter.Data
 
 						try {
 							JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-							__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
-							var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __args);
+							__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : _constructor_marker.Handle);
+							var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
 							SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 							_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
 						} finally {
@@ -456,7 +456,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (isOptedIn);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Z)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Z)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Z)V", this, __args);
 			}
@@ -521,7 +521,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (state == null ? IntPtr.Zero : ((global::Java.Lang.Object) state).Handle);
+				__args [0] = new JniArgumentValue (state == null ? IntPtr.Zero : state.Handle);
 				const string __id = "evaluate.(Lcom/elnonix/preferencecenter/data/Condition$State;)Z";
 				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;
@@ -573,7 +573,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_obj);
-				__args [1] = new JniArgumentValue (state == null ? IntPtr.Zero : ((global::Java.Lang.Object) state).Handle);
+				__args [1] = new JniArgumentValue (state == null ? IntPtr.Zero : state.Handle);
 				const string __id = "evaluate.(Ljava/util/List;Lcom/elnonix/preferencecenter/data/Condition$State;)Z";
 				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;

@@ -209,7 +209,7 @@ namespace Com.Elnonix.Preferencecenter.UI {
 			public unsafe IOnDisplayPreferenceCenterListenerImplementor (object sender)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
 				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
@@ -330,7 +330,7 @@ namespace Com.Elnonix.Preferencecenter.UI {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_title);
 				__args [1] = new JValue (native_description);
-				bool __rm = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onDisplayPreferenceCenter_Ljava_lang_String_Ljava_lang_String_, __args);
+				bool __rm = JNIEnv.CallBooleanMethod (Handle, id_onDisplayPreferenceCenter_Ljava_lang_String_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_title);
 				JNIEnv.DeleteLocalRef (native_description);
 				return __rm;
@@ -383,7 +383,7 @@ namespace Com.Elnonix.Preferencecenter.UI {
 
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+					__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : _constructor_marker.Handle);
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
