@@ -492,8 +492,7 @@ namespace ElnoNix.PreferenceCenter {
 			{
 				global::ElnoNix.PreferenceCenter.PreferenceCenter.IOnOpenListener __this = global::Java.Lang.Object.GetObject<global::ElnoNix.PreferenceCenter.PreferenceCenter.IOnOpenListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 				var preferenceCenterId = global::Android.Runtime.JNIEnv.GetString (native_preferenceCenterId, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.OnOpenPreferenceCenter (preferenceCenterId);
-				return __ret;
+				return __this.OnOpenPreferenceCenter (preferenceCenterId);
 			}
 #pragma warning restore 0169
 

@@ -219,8 +219,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (state == null ? IntPtr.Zero : state.Handle);
 					const string __id = "evaluate.(Lcom/elnonix/preferencecenter/data/Condition$State;)Z";
-					var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				} finally {
 					GC.KeepAlive (state);
 				}
@@ -466,8 +465,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 				[global::Android.Runtime.Register ("isOptedIn", "()Z", "")]
 				get {
 					const string __id = "isOptedIn.()Z";
-					var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
 				}
 			}
 
@@ -476,8 +474,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 			public unsafe bool Component1 ()
 			{
 				const string __id = "component1.()Z";
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.preferencecenter.data']/class[@name='Condition.State']/method[@name='copy' and count(parameter)=1 and parameter[1][@type='boolean']]"
@@ -523,8 +520,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (state == null ? IntPtr.Zero : state.Handle);
 				const string __id = "evaluate.(Lcom/elnonix/preferencecenter/data/Condition$State;)Z";
-				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (state);
 			}
@@ -575,8 +571,7 @@ namespace Com.Elnonix.Preferencecenter.Data
 				__args [0] = new JniArgumentValue (native_obj);
 				__args [1] = new JniArgumentValue (state == null ? IntPtr.Zero : state.Handle);
 				const string __id = "evaluate.(Ljava/util/List;Lcom/elnonix/preferencecenter/data/Condition$State;)Z";
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_obj);
 				GC.KeepAlive (obj);

@@ -315,8 +315,7 @@ namespace Com.Elnonix.Preferencecenter.UI {
 				var __this = global::Java.Lang.Object.GetObject<global::Com.Elnonix.Preferencecenter.UI.PreferenceCenterFragment.IOnDisplayPreferenceCenterListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				var title = JNIEnv.GetString (native_title, JniHandleOwnership.DoNotTransfer);
 				var description = JNIEnv.GetString (native_description, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.OnDisplayPreferenceCenter (title, description);
-				return __ret;
+				return __this.OnDisplayPreferenceCenter (title, description);
 			}
 #pragma warning restore 0169
 
