@@ -15,8 +15,7 @@ using Status = Com.Elnonix.Preferencecenter.Data.Condition.NotificationOptIn.Sta
 Stubs.RemoteData.File = args.Length > 0 ? args [0] : Path.Combine (AppContext.BaseDirectory, "preference_forms.json");
 Console.WriteLine ($"remote data: {Stubs.RemoteData.File}");
 
-// J1 Conditions
-Console.WriteLine ("== J1 conditions");
+Console.WriteLine ("== conditions");
 var optedIn = new Condition.State (true);
 var optedOut = optedIn.Copy (false)!;
 var whenOptIn = new Condition.NotificationOptIn (Status.OptIn);
@@ -33,8 +32,7 @@ var appRule = new AppCondition (whenOptedIn: true);
 Console.WriteLine ($"all of [OPT_IN, app's rule] when opted in: {ConditionsKt.Evaluate ([whenOptIn, appRule], optedIn)}, when opted out: {ConditionsKt.Evaluate ([appRule], optedOut)}; app's rule called {appRule.Calls} time(s)");
 Console.WriteLine ($"all of [OPT_IN, OPT_OUT] when opted in: {ConditionsKt.Evaluate ([whenOptIn, whenOptOut], optedIn)}");
 
-// J2 Items
-Console.WriteLine ("== J2 items");
+Console.WriteLine ("== items");
 var alert = new Item.Alert ("push", new IconDisplay ("https://example.com/bell.png", "Turn on push", "Get deals first"), new Button ("Enable", "Enable notifications"), [whenOptOut]);
 Console.WriteLine ($"alert {alert.Id}: icon {alert.IconDisplay!.IconUrl}, \"{alert.Display!.Name}\", button \"{alert.Button!.Text}\" ({alert.Component3 ()!.ContentDescription}), {alert.Conditions!.Count} condition(s)");
 var channel = new Item.ChannelSubscription ("sports", "sports_list", new CommonDisplay ("Sports", "Scores"), []);
@@ -46,8 +44,7 @@ var component = new Item.ContactSubscriptionGroup.Component ([Scope.App, Scope.W
 var group = new Item.ContactSubscriptionGroup ("group", "group_list", [component], new CommonDisplay ("Everything", null), []);
 Console.WriteLine ($"group {group.Id}: {group.Components!.Count} component(s); component JSON {group.Components [0].ToJson ()}");
 
-// J3 Sections
-Console.WriteLine ("== J3 sections");
+Console.WriteLine ("== sections");
 var section = new Section.Common ("topics", [channel, contact, alert], new CommonDisplay ("Topics", "Pick your topics"), []);
 var subscriptionsOnly = section.FilterItems (new ItemFilter (i => i is not Item.Alert))!;
 Console.WriteLine ($"{section.Id}: {string.Join (", ", section.Items.Select (i => i.Id))}; filtered ({subscriptionsOnly.GetType ().Name}): {string.Join (", ", subscriptionsOnly.Items.Select (i => i.Id))}");
@@ -57,13 +54,11 @@ var sectionBreak = new Section.SectionBreak ("more", new CommonDisplay ("More", 
 var filteredBreak = sectionBreak.FilterItems (new ItemFilter (_ => false))!;
 Console.WriteLine ($"break {sectionBreak.Id} \"{sectionBreak.Component2 ()!.Name}\" with {sectionBreak.Items.Count} item(s); filtered is a {filteredBreak.GetType ().Name}; copy {sectionBreak.Copy ("more2", null, [])!.Id}");
 
-// J4 Shared
-Console.WriteLine ("== J4 shared");
+Console.WriteLine ("== shared");
 var center = PreferenceCenter.Shared ();
 Console.WriteLine ($"Shared () same as Companion.Shared (): {ReferenceEquals (center, new PreferenceCenter.Companion (null).Shared ())}; payload type {PreferenceCenter.PayloadType}");
 
-// J5 Open
-Console.WriteLine ("== J5 open");
+Console.WriteLine ("== open");
 center.Open ("news");
 center.Open ("offers");
 Console.WriteLine ($"no listener: started {string.Join (", ", Stubs.ActivityLauncher.Started)}");
@@ -81,16 +76,14 @@ center.Open ("offers");
 Console.WriteLine ($"app's IOnOpenListener (read back: {ReferenceEquals (center.OpenListener, listener)}) opened: {string.Join (", ", listener.Opened)}; starts still {Stubs.ActivityLauncher.Started.Count}");
 center.OpenListener = null;
 
-// J6 OpenPreferenceCenterAction
-Console.WriteLine ("== J6 action");
+Console.WriteLine ("== action");
 var byValue = new OpenPreferenceCenterAction ().Perform (new ActionArguments ("offers"))!;
 Console.WriteLine ($"value \"offers\": status {byValue.Status}, started {Stubs.ActivityLauncher.Started [^1].Extra}");
 var byDefault = new OpenPreferenceCenterAction (new DefaultId ("news")).Perform (new ActionArguments (null))!;
 Console.WriteLine ($"no value, callable \"news\": status {byDefault.Status}, started {Stubs.ActivityLauncher.Started [^1].Extra}");
 Console.WriteLine ($"no value, no callable: status {new OpenPreferenceCenterAction ().Perform (new ActionArguments (null))!.Status}");
 
-// J7 Config
-Console.WriteLine ("== J7 config");
+Console.WriteLine ("== config");
 foreach (var id in new [] { "news", "offers", "missing" }) {
 	Console.WriteLine ($"{id}: config {center.GetConfig (id, null)?.ToString () ?? "null"}");
 	Console.WriteLine ($"{id}: pending {center.GetConfigPendingResult (id)!.Result?.ToString () ?? "null"}");
@@ -103,8 +96,7 @@ foreach (var id in new [] { "news", "offers" }) {
 var json = (ElnoNix.Json.JsonMap) center.GetJsonConfig ("offers", null)!;
 Console.WriteLine ($"offers JSON title: {json.OptMap ("display")!.OptString ("name")}; pending JSON id {((ElnoNix.Json.JsonMap) center.GetJsonConfigPendingResult ("offers")!.Result!).OptString ("id")}");
 
-// J8 Fragment
-Console.WriteLine ("== J8 fragment");
+Console.WriteLine ("== fragment");
 Console.WriteLine ($"Create (\"news\") shows: {string.Join (" / ", Stubs.FragmentHost.Show (PreferenceCenterFragment.Create ("news")!))}");
 var viaCompanion = new PreferenceCenterFragment.Companion (null).Create ("offers")!;
 Console.WriteLine ($"Companion.Create (\"offers\") arg {viaCompanion.Arguments!.GetString (PreferenceCenterFragment.ArgId)}, shows: {string.Join (" / ", Stubs.FragmentHost.Show (viaCompanion))}");
@@ -123,8 +115,8 @@ var own = new AppFragment { Arguments = new Android.OS.Bundle () };
 own.Arguments.PutString (PreferenceCenterFragment.ArgId, "news");
 Console.WriteLine ($"app's fragment shows: {string.Join (" / ", Stubs.FragmentHost.Show (own))}; factory asked {own.FactoryCalls}, scope made {own.Scopes.Made}");
 
-// J9 BuildConfig, version attribute, resources
-Console.WriteLine ("== J9 build");
+// BuildConfig, version attribute, resources
+Console.WriteLine ("== build");
 var version = typeof (PreferenceCenter).Assembly.GetCustomAttribute<ElnoNix.Attributes.UACrossPlatformVersionAttribute> ()!;
 Console.WriteLine ($"BuildConfig {BuildConfig.LibraryPackageName} {BuildConfig.BuildType}, debug {BuildConfig.Debug}, version {BuildConfig.AirshipVersion}; instance {new BuildConfig ().GetType ().Name}");
 Console.WriteLine ($"assembly UACrossPlatformVersion {version.Version}; resources {typeof (ElnoNix.Resource).BaseType}");
